@@ -321,11 +321,10 @@ namespace ZenvaDex
         private void setCodeKit(ComboBox _codeKit, string _value)
         {
             string _tmp = _value.Trim();
-            _codeKit.SelectedItem = _tmp;
-            // A code that is not in the XML list leaves no selection, so the first entry is chosen
+            // A code that is not in the XML list has no index, so the first entry is chosen
             // instead. Applying would then write that entry's code over the one read from the
             // file.
-            if (_codeKit.SelectedIndex == -1) _codeKit.SelectedIndex = 0;
+            _codeKit.SelectedIndex = Math.Max(_codeKit.Items.IndexOf(_tmp), 0);
         }
 
         private void saveCmnd_Click(object sender, EventArgs e)
