@@ -47,7 +47,7 @@ namespace ZenvaDex.Tests
 
         private static void Click(Form1 _form, string _handler, string _sender = null)
         {
-            object _src = _sender == null ? null : typeof(Form1).GetField(_sender, ANY).GetValue(_form);
+            object _src = _sender == null ? null : Get<object>(_form, _sender);
             typeof(Form1).GetMethod(_handler, ANY).Invoke(_form, new object[] { _src, EventArgs.Empty });
         }
 
@@ -261,9 +261,7 @@ namespace ZenvaDex.Tests
             List<string> _seen = Answering(() => Click(_form, "saveCmnd_Click"));
             Assert.Contains("File saved correctly. " + binFile, Assert.Single(_seen));
 
-            Form1 _again = Open();
-            Get<OpenFileDialog>(_again, "dialogAbrir").FileName = binFile;
-            Answering(() => Click(_again, "loadUniColorbin_Click"));
+            Form1 _again = Loaded();
             Get<ComboBox>(_again, "idList").SelectedIndex = 1;
             Assert.Equal("0A 1B", Code(_again, 5).Text);
             Assert.Equal("02 00", Code(_again, 3).Text);
