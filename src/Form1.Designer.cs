@@ -154,7 +154,7 @@ namespace ZenvaDex
             // dialogAbrir
             // 
             this.dialogAbrir.DefaultExt = "*.bin";
-            this.dialogAbrir.Filter = "\"UniColor.bin|UniColor.bin|All Files (*.*)|*.*\"";
+            this.dialogAbrir.Filter = "UniColor.bin|UniColor.bin|All Files (*.*)|*.*";
             this.dialogAbrir.Title = "Load UniColor.bin file...";
             // 
             // mainAllocMenu
