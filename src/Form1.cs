@@ -645,11 +645,11 @@ namespace ZenvaDex
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             //Close event. If there are unapplied saves, ask before closing.
+            // The base handler runs first so that any other FormClosing handler can cancel.
+            // The prompt only appears if nothing has cancelled yet.
+            base.OnFormClosing(e);
             if (CTLR_SAVE)
             {
-                // The base handler runs first so that any other FormClosing handler can cancel.
-                // The prompt only appears if nothing has cancelled yet.
-                base.OnFormClosing(e);
                 if (!e.Cancel)
                 {
                     if (MessageBox.Show("Do you want to exit without save the changes?", "Kit Allocator for PES2014 by Alex Doe", MessageBoxButtons.YesNo) == DialogResult.Yes)
