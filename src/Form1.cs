@@ -253,11 +253,11 @@ namespace ZenvaDex
             //Llenando el numero de kits
             byte[] _numKits = getHex(NUMSIZE, NUMOFFSET, DATA[_selected]);
             hexNumKits.Text = BytesToHex(_numKits);
-            int _ximat = getDecimalFromHex(_numKits, NUMSIZE);
+            int _kitCount = getDecimalFromHex(_numKits, NUMSIZE);
             // NumericUpDown only accepts values from 3 to 10 and throws outside that range, so the
             // kit count byte in the file must fall within it. The assignment raises ValueChanged
             // only when the value actually differs.
-            numOfKits.Value =  _ximat;
+            numOfKits.Value = _kitCount;
          
             string[][] _tmpData = new string[10][];
             int _offSet = CODEKIT1OFF;
