@@ -141,13 +141,11 @@ namespace ZenvaDex
 
         private byte[] getCodeColor(System.Drawing.Color _color)
         {
-            byte[] _res;
             byte[] _code = new byte[COLORSIZE];
             _code[0] = _color.R;
             _code[1] = _color.G;
             _code[2] = _color.B;
-            _res = _code;
-            return _res;
+            return _code;
         }
 
         private void setColor(int _index, Color primary, Color secondary, int _offset, int _size)
@@ -164,9 +162,9 @@ namespace ZenvaDex
 
         private void setData(int _index, string _data, int _offset, int _size)
         {
-            // The code text must be two hex pairs split by a space (char 32), in the same form
+            // The code text must be two hex pairs split by a space, in the same form
             // BytesToHex produces after trimming.
-            byte[] _byteData = hexStringToByteArray(_data, (char)32);
+            byte[] _byteData = hexStringToByteArray(_data, ' ');
             Buffer.BlockCopy(_byteData, 0, DATA[_index], _offset, _size);
         }
 
@@ -476,7 +474,6 @@ namespace ZenvaDex
          */ 
         private int getDecimalFromHex(byte[] _hex, int _size)
         {
-            int _res = 0;
             int _fixedSize = 4;
             // Short arrays are padded to 4 bytes so BitConverter can read them. For example, a kit
             // count of {05} becomes {05,00,00,00}, which reads as 5 on a little-endian machine.
@@ -484,13 +481,11 @@ namespace ZenvaDex
             {
                 byte[] _tmp = new byte[_fixedSize];
                 Buffer.BlockCopy(_hex, 0, _tmp, 0, _size);
-                _hex = new byte[_fixedSize];
-                Buffer.BlockCopy(_tmp, 0, _hex, 0, _fixedSize); //Se ajustan los bytes requeridos.              
+                _hex = _tmp; //Se ajustan los bytes requeridos.
             }
             // Byte order follows the machine's endianness, so the 4 ID bytes are read least
             // significant first on x86.
-            _res = BitConverter.ToInt32(_hex, 0);
-            return _res;
+            return BitConverter.ToInt32(_hex, 0);
         }
 
         /*
@@ -507,8 +502,7 @@ namespace ZenvaDex
                 hex.AppendFormat("{0:x2}", b);
                 hex.Append(" ");
             }
-            string _tmp = hex.ToString();
-            return _tmp.ToUpper();
+            return hex.ToString().ToUpper();
         }        
 
         private void toolStripStatusLabel2_Click(object sender, EventArgs e)
