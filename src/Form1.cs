@@ -74,7 +74,7 @@ namespace ZenvaDex
             // same order as DATA.
             int id = idList.SelectedIndex;
             //Actualizar numero de kits.
-            byte[] _numKits = new byte[1];//CAP-1
+            byte[] _numKits = new byte[NUMSIZE];
             _numKits[0] = Convert.ToByte(numOfKits.Value);
             Buffer.BlockCopy(_numKits, 0, DATA[id], NUMOFFSET, NUMSIZE);
 
@@ -353,7 +353,7 @@ namespace ZenvaDex
 
         private void numOfKits_ValueChanged(object sender, EventArgs e)
         {           
-            byte[] _numKits = new byte[1];//CAP-1
+            byte[] _numKits = new byte[NUMSIZE];
             _numKits[0] = Convert.ToByte(numOfKits.Value);
             hexNumKits.Text = BytesToHex(_numKits);
             // Kits 1 to 3 are always active. Each case enables slots up to the chosen count and
